@@ -37,15 +37,15 @@ namespace SoundsMain
         {
             try
             {
-                object icon = SoundSource.ResourceManager.GetObject(nameSrc, SoundSource.Culture);
+                // The resource must be a byte array; any other type throws here, so the user sees
+                // a message and null is returned.
+                byte[] icon = (byte[])SoundSource.ResourceManager.GetObject(nameSrc, SoundSource.Culture);
 
                 string strIcon = PathFile + nameSrc + "." + strExt;
                 FileStream myStream = new FileStream(strIcon, FileMode.Create);
                 BinaryWriter writer = new BinaryWriter(myStream);
 
-                // The resource must be a byte array; any other type throws here, so the user sees
-                // a message and null is returned.
-                writer.Write((byte[])icon);
+                writer.Write(icon);
                 writer.Close();
                 myStream.Close();
                 GC.Collect();
