@@ -39,17 +39,17 @@ namespace SoundsMain
             {
                 // The resource must be a byte array; any other type throws here, so the user sees
                 // a message and null is returned.
-                byte[] icon = (byte[])SoundSource.ResourceManager.GetObject(nameSrc, SoundSource.Culture);
+                byte[] bytes = (byte[])SoundSource.ResourceManager.GetObject(nameSrc, SoundSource.Culture);
 
-                string strIcon = PathFile + nameSrc + "." + strExt;
-                FileStream myStream = new FileStream(strIcon, FileMode.Create);
+                string strFile = PathFile + nameSrc + "." + strExt;
+                FileStream myStream = new FileStream(strFile, FileMode.Create);
                 BinaryWriter writer = new BinaryWriter(myStream);
 
-                writer.Write(icon);
+                writer.Write(bytes);
                 writer.Close();
                 myStream.Close();
                 GC.Collect();
-                return strIcon;
+                return strFile;
 
             }
             catch (Exception ex)
